@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using UTS_MidaZa.My;
 
 namespace UTS_MidaZa
@@ -22,12 +21,11 @@ namespace UTS_MidaZa
 		private void Button1_Click(object sender, EventArgs e)
 		{
 			Interaction.MsgBox("OK!");
-		    i++;
-            // Character codes 90 down to 65 inclusive give Z through A, 26 entries per click.
-            i = 90;
-            while (i >= 65)
+			// Character codes 90 down to 65 inclusive give Z through A, 26 entries per click.
+			i = 90;
+			while (i >= 65)
 			{
-				ListBox1.Items.Add("Huruf " + Conversions.ToString(Strings.Chr(i)));
+				ListBox1.Items.Add("Huruf " + Strings.Chr(i));
 				i -= 1;
 			}
 		}
