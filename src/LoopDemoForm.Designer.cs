@@ -25,35 +25,32 @@ namespace UTS_MidaZa
 		[DebuggerNonUserCode()]
 		private static void __ENCAddToList(object value)
 		{
-			int num;
-			int num2;
+			int liveCount;
+			int index;
 			checked
 			{
 				lock (__ENCList)
 				{
 					if (__ENCList.Count == __ENCList.Capacity)
 					{
-						num = 0;
-						int num3 = 0;
-						int num4 = __ENCList.Count - 1;
-						num2 = num3;
-						while (num2 <= num4)
+						liveCount = 0;
+						index = 0;
+						while (index < __ENCList.Count)
 						{
-							WeakReference weakReference = __ENCList[num2];
-							if (weakReference.IsAlive)
+							if (__ENCList[index].IsAlive)
 							{
-								if (num2 != num)
+								if (index != liveCount)
 								{
-									__ENCList[num] = __ENCList[num2];
+									__ENCList[liveCount] = __ENCList[index];
 								}
-								num++;
+								liveCount++;
 							}
-							num2++;
+							index++;
 						}
-						__ENCList.RemoveRange(num, __ENCList.Count - num);
+						__ENCList.RemoveRange(liveCount, __ENCList.Count - liveCount);
 						__ENCList.Capacity = __ENCList.Count;
 					}
-					__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+					__ENCList.Add(new WeakReference(value));
 				}
 			}
 		}
