@@ -230,15 +230,15 @@ namespace UTS_MidaZa
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = Button1_Click;
+				EventHandler handler = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += handler;
 				}
 			}
 		}
@@ -254,15 +254,15 @@ namespace UTS_MidaZa
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = Button2_Click;
+				EventHandler handler = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= value2;
+					_Button2.Click -= handler;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += value2;
+					_Button2.Click += handler;
 				}
 			}
 		}
@@ -278,15 +278,15 @@ namespace UTS_MidaZa
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = Button3_Click;
+				EventHandler handler = Button3_Click;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value2;
+					_Button3.Click -= handler;
 				}
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value2;
+					_Button3.Click += handler;
 				}
 			}
 		}
@@ -332,15 +332,15 @@ namespace UTS_MidaZa
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = Button4_Click;
+				EventHandler handler = Button4_Click;
 				if (_Button4 != null)
 				{
-					_Button4.Click -= value2;
+					_Button4.Click -= handler;
 				}
 				_Button4 = value;
 				if (_Button4 != null)
 				{
-					_Button4.Click += value2;
+					_Button4.Click += handler;
 				}
 			}
 		}

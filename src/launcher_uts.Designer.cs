@@ -67,15 +67,15 @@ namespace UTS_MidaZa
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = Button1_Click;
+				EventHandler handler = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += handler;
 				}
 			}
 		}
